@@ -273,7 +273,7 @@ namespace UnityGameFramework.Runtime
 				// Writes through the GC write barrier rather than a raw pointer store, so the
 				// native collector records the new string reference; a plain store could leave the
 				// string unseen by the collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Entity.NativeFieldInfoPtr_m_EntityAssetName)).ToPointer(), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Entity.NativeFieldInfoPtr_m_EntityAssetName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -303,7 +303,7 @@ namespace UnityGameFramework.Runtime
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The value may be null, in which case a zero pointer is stored in the field; only
 				// this wrapper's own pointer must be non-null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Entity.NativeFieldInfoPtr_m_EntityGroup)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Entity.NativeFieldInfoPtr_m_EntityGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace UnityGameFramework.Runtime
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as the other reference fields, with a null value
 				// clearing the native field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Entity.NativeFieldInfoPtr_m_EntityLogic)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Entity.NativeFieldInfoPtr_m_EntityLogic)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

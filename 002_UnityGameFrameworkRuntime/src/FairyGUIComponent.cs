@@ -20,7 +20,7 @@ namespace UnityGameFramework.Runtime
         [SerializeField] private ViewControllerHelperBase m_ViewControllerHelper;
         [SerializeField] private GUIGroup[] m_GUIGroups;
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
 

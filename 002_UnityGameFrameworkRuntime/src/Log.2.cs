@@ -5,7 +5,7 @@ namespace UnityGameFramework.Runtime
     /// <summary>
     /// 游戏框架日志类。
     /// </summary>
-    public static partial class Log
+    public partial class Log
     {
         /// <summary>
         /// 输出调试级别日志。

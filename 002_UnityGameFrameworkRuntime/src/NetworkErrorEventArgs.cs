@@ -136,7 +136,7 @@ namespace UnityGameFramework.Runtime
                 void** __args = stackalloc void*[1];
                 // Uses the non-throwing conversion, so a null value passes a null native pointer
                 // and clears the channel.
-                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NetworkChannel_Private_set_Void_INetworkChannel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
@@ -205,7 +205,7 @@ namespace UnityGameFramework.Runtime
                 IntPtr __exception = default(IntPtr);
                 void** __args = stackalloc void*[1];
                 // Copies the managed string into a new native string before passing it across.
-                __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
@@ -226,7 +226,7 @@ namespace UnityGameFramework.Runtime
             void** __args = stackalloc void*[1];
             // The argument is the GameFramework.Network form of the event; its native pointer is
             // passed and a null e passes a null pointer.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
             var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_NetworkErrorEventArgs_NetworkErrorEventArgs_0, IntPtr.Zero, (void**) __args, ref __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = __retVal;

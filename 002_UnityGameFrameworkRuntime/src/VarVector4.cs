@@ -9,7 +9,7 @@ namespace UnityGameFramework.Runtime
         /// 初始化四维向量的新实例。
         /// </summary>
         public VarVector4()
-            : base(default)
+            : base(new UnityEngine.Vector4())
         {
         }
 
