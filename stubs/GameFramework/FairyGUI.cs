@@ -69,6 +69,190 @@ namespace GameFramework.FairyGUI
         bool HasViewController(int viewId);
     }
 
+    /// <summary>
+    /// Keeps the GUI groups by name and the open view controllers by id; the helpers that the game
+    /// hands in create, activate and deactivate what a renderer draws.
+    /// </summary>
+    internal sealed class GUIManager : IGUIManager
+    {
+        private readonly Dictionary<string, GUIGroup> m_GUIGroups = new Dictionary<string, GUIGroup>();
+        private readonly Dictionary<int, OpenedView> m_OpenedViews = new Dictionary<int, OpenedView>();
+        private IResourceManager m_ResourceManager;
+        private IViewControllerHelper m_ViewControllerHelper;
+        private IGUIGroupHelper m_GUIGroupHelper;
+
+        public event EventHandler<OpenViewSuccessEventArgs> OpenViewSuccess;
+
+        public event EventHandler<CloseViewCompleteEventArgs> CloseViewComplete;
+
+        public void SetResourceManager(IResourceManager resourceManager)
+        {
+            m_ResourceManager = resourceManager;
+        }
+
+        public void SetViewControllerHelper(IViewControllerHelper viewControllerHelper)
+        {
+            m_ViewControllerHelper = viewControllerHelper;
+        }
+
+        public void SetGUIGroupHelper(IGUIGroupHelper guiGroupHelper)
+        {
+            m_GUIGroupHelper = guiGroupHelper;
+        }
+
+        /// <summary>
+        /// Returns false, keeping the group there is, when one of that name exists.
+        /// </summary>
+        public bool AddGUIGroup(string groupName, int depth)
+        {
+            if (m_GUIGroupHelper == null)
+            {
+                throw new GameFrameworkException("You must set GUI group helper first.");
+            }
+
+            if (m_GUIGroups.ContainsKey(groupName))
+            {
+                return false;
+            }
+
+            m_GUIGroupHelper.CreateGUIGroup(groupName, depth);
+            m_GUIGroups.Add(groupName, new GUIGroup(groupName, depth));
+            return true;
+        }
+
+        public IGUIGroup GetGUIGroup(string groupName)
+        {
+            return m_GUIGroups.TryGetValue(groupName, out GUIGroup group) ? group : null;
+        }
+
+        public void OpenView(int viewId, object userData, bool animated)
+        {
+            if (m_ViewControllerHelper == null)
+            {
+                throw new GameFrameworkException("You must set view controller helper first.");
+            }
+
+            if (m_OpenedViews.ContainsKey(viewId))
+            {
+                throw new GameFrameworkException("View '" + viewId + "' is already open.");
+            }
+
+            string groupName = m_ViewControllerHelper.GetGroupName(viewId);
+            if (groupName == null || !m_GUIGroups.TryGetValue(groupName, out GUIGroup group))
+            {
+                throw new GameFrameworkException("GUI group '" + groupName + "' of view '" + viewId + "' does not exist.");
+            }
+
+            IViewController viewController = m_ViewControllerHelper.CreateViewController(viewId, userData);
+            group.ViewControllers.Add(viewController);
+            m_OpenedViews.Add(viewId, new OpenedView(viewId, viewController, group));
+            m_ViewControllerHelper.ActivateViewController(viewController);
+            OpenViewSuccess?.Invoke(this, new OpenViewSuccessEventArgs(viewId, viewController, userData));
+        }
+
+        public void CloseView(int viewId, bool animated)
+        {
+            if (!m_OpenedViews.TryGetValue(viewId, out OpenedView openedView))
+            {
+                throw new GameFrameworkException("View '" + viewId + "' is not open.");
+            }
+
+            m_ViewControllerHelper.DeactivateViewController(openedView.ViewController);
+            openedView.Group.ViewControllers.Remove(openedView.ViewController);
+            m_OpenedViews.Remove(viewId);
+            CloseViewComplete?.Invoke(this, new CloseViewCompleteEventArgs(viewId, openedView.Group.Name));
+        }
+
+        public void CloseView(IViewController viewController, bool animated)
+        {
+            CloseView(Find(viewController).ViewId, animated);
+        }
+
+        public void ShowView(IViewController viewController)
+        {
+            m_ViewControllerHelper.ActivateViewController(Find(viewController).ViewController);
+        }
+
+        public void HideView(IViewController viewController)
+        {
+            m_ViewControllerHelper.DeactivateViewController(Find(viewController).ViewController);
+        }
+
+        /// <summary>
+        /// The loading view is the renderer's to draw; the manager keeps nothing of it.
+        /// </summary>
+        public void ShowLoading()
+        {
+        }
+
+        public void CloseAllViews()
+        {
+            foreach (int viewId in new List<int>(m_OpenedViews.Keys))
+            {
+                CloseView(viewId, false);
+            }
+        }
+
+        public IViewController GetViewController(int viewId)
+        {
+            return m_OpenedViews.TryGetValue(viewId, out OpenedView openedView) ? openedView.ViewController : null;
+        }
+
+        public bool HasViewController(int viewId)
+        {
+            return m_OpenedViews.ContainsKey(viewId);
+        }
+
+        private OpenedView Find(IViewController viewController)
+        {
+            foreach (OpenedView openedView in m_OpenedViews.Values)
+            {
+                if (openedView.ViewController == viewController && viewController != null)
+                {
+                    return openedView;
+                }
+            }
+
+            throw new GameFrameworkException("View controller is not open.");
+        }
+
+        private sealed class GUIGroup : IGUIGroup
+        {
+            public GUIGroup(string name, int depth)
+            {
+                Name = name;
+                Depth = depth;
+            }
+
+            public string Name { get; }
+
+            public int Depth { get; }
+
+            public List<IViewController> ViewControllers { get; } = new List<IViewController>();
+
+            public IViewController[] GetAllViewControllers()
+            {
+                return ViewControllers.ToArray();
+            }
+        }
+
+        private sealed class OpenedView
+        {
+            public OpenedView(int viewId, IViewController viewController, GUIGroup group)
+            {
+                ViewId = viewId;
+                ViewController = viewController;
+                Group = group;
+            }
+
+            public int ViewId { get; }
+
+            public IViewController ViewController { get; }
+
+            public GUIGroup Group { get; }
+        }
+    }
+
     public sealed class OpenViewSuccessEventArgs : EventArgs
     {
         public OpenViewSuccessEventArgs(int viewId, IViewController viewController, object userData)

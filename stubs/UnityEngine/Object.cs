@@ -63,6 +63,11 @@ namespace UnityEngine
             m_Components.Add(component);
             return component;
         }
+
+        public T[] GetComponents<T>()
+        {
+            return m_Components.FindAll(component => component is T).ConvertAll(component => (T)(object)component).ToArray();
+        }
     }
 
     public class Material : Object
