@@ -16,8 +16,8 @@ namespace GameFramework
         }
     }
 
-    /// <summary>A variable holding one value; the game's proxied variables keep theirs in native memory.</summary>
-    public abstract class Variable<T> : Il2CppSystem.Object
+    /// <summary>A poolable variable holding one value; the game's proxied variables keep theirs in native memory.</summary>
+    public abstract class Variable<T> : Il2CppSystem.Object, IReference
     {
         protected Variable()
         {
@@ -33,6 +33,11 @@ namespace GameFramework
         }
 
         public T Value { get; set; }
+
+        public virtual void Clear()
+        {
+            Value = default;
+        }
     }
 
     /// <summary>Pools references by type: Release clears one and keeps it for the next Acquire.</summary>
@@ -40,7 +45,7 @@ namespace GameFramework
     {
         private static readonly Dictionary<Type, Queue<object>> s_Pools = new Dictionary<Type, Queue<object>>();
 
-        public static T Acquire<T>() where T : class, new()
+        public static T Acquire<T>() where T : class, IReference, new()
         {
             lock (s_Pools)
             {
