@@ -36,13 +36,21 @@ namespace Framework.Utils
 
       // Values run in ascending callbackOrder, so lower orders are invoked first. With no matching
       // method the combined delegate is null.
+      m_DelegateList = delegateList;
       m_CombineDelegate = (T)Delegate.Combine(delegateList.Values.ToArray());
     }
+
+    /// <summary>
+    /// The interceptors found and added, combined in ascending callbackOrder; null when there are none.
+    /// </summary>
+    public T CombineDelegate => m_CombineDelegate;
+
     public InterceptorProxy<T> Add(Delegate d, int callbackOrder)
     {
       // Replaces any callback already held at this order instead of throwing on the duplicate key.
       if (m_DelegateList.ContainsKey(callbackOrder))  m_DelegateList.Remove(callbackOrder);
       m_DelegateList.Add(callbackOrder, d);
+      m_CombineDelegate = (T)Delegate.Combine(m_DelegateList.Values.ToArray());
       return this;
     }
   }
