@@ -44,6 +44,47 @@ public static class UnityExtension
     private static readonly nint NativeMethodInfoPtr_AddLocalScaleZ_Public_Static_Void_Transform_Single_0;
     private static readonly nint NativeMethodInfoPtr_LookAt2D_Public_Static_Void_Transform_Vector2_0;
 
+    private static readonly nint NativeClassPtr;
+
+    /// <summary>
+    /// The file has no metadata tokens, so the class, its field and its methods are resolved by
+    /// name and signature.
+    /// </summary>
+    static UnityExtension()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("UnityGameFramework.Runtime.dll", "", "UnityExtension");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeFieldInfoPtr_s_CachedTransforms = IL2CPP.GetIl2CppField(NativeClassPtr, "s_CachedTransforms");
+        NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetOrAddComponent", "T", "UnityEngine.Transform");
+        NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetOrAddComponent", "T", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_GetOrAddComponent_Public_Static_Component_Transform_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetOrAddComponent", "UnityEngine.Component", "UnityEngine.Transform", "System.Type");
+        NativeMethodInfoPtr_GetOrAddComponent_Public_Static_Component_GameObject_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetOrAddComponent", "UnityEngine.Component", "UnityEngine.GameObject", "System.Type");
+        NativeMethodInfoPtr_InScene_Public_Static_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "InScene", "System.Boolean", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_SetLayerRecursively_Public_Static_Void_GameObject_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLayerRecursively", "System.Void", "UnityEngine.GameObject", "System.Int32");
+        NativeMethodInfoPtr_ToVector2_Public_Static_Vector2_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToVector2", "UnityEngine.Vector2", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_ToVector3_Public_Static_Vector3_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToVector3", "UnityEngine.Vector3", "UnityEngine.Vector2");
+        NativeMethodInfoPtr_ToVector3_Public_Static_Vector3_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToVector3", "UnityEngine.Vector3", "UnityEngine.Vector2", "System.Single");
+        NativeMethodInfoPtr_SetPositionX_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetPositionX", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetPositionY_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetPositionY", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetPositionZ_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetPositionZ", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddPositionX_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddPositionX", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddPositionY_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddPositionY", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddPositionZ_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddPositionZ", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetLocalPositionX_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocalPositionX", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetLocalPositionY_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocalPositionY", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetLocalPositionZ_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocalPositionZ", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddLocalPositionX_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddLocalPositionX", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddLocalPositionY_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddLocalPositionY", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddLocalPositionZ_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddLocalPositionZ", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetLocalScaleX_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocalScaleX", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetLocalScaleY_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocalScaleY", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_SetLocalScaleZ_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocalScaleZ", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddLocalScaleX_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddLocalScaleX", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddLocalScaleY_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddLocalScaleY", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_AddLocalScaleZ_Public_Static_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AddLocalScaleZ", "System.Void", "UnityEngine.Transform", "System.Single");
+        NativeMethodInfoPtr_LookAt2D_Public_Static_Void_Transform_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LookAt2D", "System.Void", "UnityEngine.Transform", "UnityEngine.Vector2");
+    }
+
     public static unsafe Il2CppSystem.Collections.Generic.List<Transform> s_CachedTransforms
     {
         get
@@ -129,11 +170,11 @@ public static class UnityExtension
     /// </summary>
     private sealed class GetOrAddComponentTransformMethod<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Transform_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class GetOrAddComponentGameObjectMethod<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }
