@@ -76,7 +76,7 @@ namespace GameFramework.FairyGUI
     internal sealed class GUIManager : IGUIManager
     {
         private readonly Dictionary<string, GUIGroup> m_GUIGroups = new Dictionary<string, GUIGroup>();
-        private readonly Dictionary<int, OpenedView> m_OpenedViews = new Dictionary<int, OpenedView>();
+        private readonly Dictionary<int, (IViewController ViewController, GUIGroup Group)> m_OpenedViews = new Dictionary<int, (IViewController ViewController, GUIGroup Group)>();
         private IResourceManager m_ResourceManager;
         private IViewControllerHelper m_ViewControllerHelper;
         private IGUIGroupHelper m_GUIGroupHelper;
@@ -145,14 +145,14 @@ namespace GameFramework.FairyGUI
 
             IViewController viewController = m_ViewControllerHelper.CreateViewController(viewId, userData);
             group.ViewControllers.Add(viewController);
-            m_OpenedViews.Add(viewId, new OpenedView(viewId, viewController, group));
+            m_OpenedViews.Add(viewId, (viewController, group));
             m_ViewControllerHelper.ActivateViewController(viewController);
             OpenViewSuccess?.Invoke(this, new OpenViewSuccessEventArgs(viewId, viewController, userData));
         }
 
         public void CloseView(int viewId, bool animated)
         {
-            if (!m_OpenedViews.TryGetValue(viewId, out OpenedView openedView))
+            if (!m_OpenedViews.TryGetValue(viewId, out var openedView))
             {
                 throw new GameFrameworkException("View '" + viewId + "' is not open.");
             }
@@ -165,17 +165,19 @@ namespace GameFramework.FairyGUI
 
         public void CloseView(IViewController viewController, bool animated)
         {
-            CloseView(Find(viewController).ViewId, animated);
+            CloseView(FindViewId(viewController), animated);
         }
 
         public void ShowView(IViewController viewController)
         {
-            m_ViewControllerHelper.ActivateViewController(Find(viewController).ViewController);
+            FindViewId(viewController);
+            m_ViewControllerHelper.ActivateViewController(viewController);
         }
 
         public void HideView(IViewController viewController)
         {
-            m_ViewControllerHelper.DeactivateViewController(Find(viewController).ViewController);
+            FindViewId(viewController);
+            m_ViewControllerHelper.DeactivateViewController(viewController);
         }
 
         /// <summary>
@@ -195,7 +197,7 @@ namespace GameFramework.FairyGUI
 
         public IViewController GetViewController(int viewId)
         {
-            return m_OpenedViews.TryGetValue(viewId, out OpenedView openedView) ? openedView.ViewController : null;
+            return m_OpenedViews.TryGetValue(viewId, out var openedView) ? openedView.ViewController : null;
         }
 
         public bool HasViewController(int viewId)
@@ -203,13 +205,13 @@ namespace GameFramework.FairyGUI
             return m_OpenedViews.ContainsKey(viewId);
         }
 
-        private OpenedView Find(IViewController viewController)
+        private int FindViewId(IViewController viewController)
         {
-            foreach (OpenedView openedView in m_OpenedViews.Values)
+            foreach (var openedView in m_OpenedViews)
             {
-                if (openedView.ViewController == viewController && viewController != null)
+                if (openedView.Value.ViewController == viewController && viewController != null)
                 {
-                    return openedView;
+                    return openedView.Key;
                 }
             }
 
@@ -234,22 +236,6 @@ namespace GameFramework.FairyGUI
             {
                 return ViewControllers.ToArray();
             }
-        }
-
-        private sealed class OpenedView
-        {
-            public OpenedView(int viewId, IViewController viewController, GUIGroup group)
-            {
-                ViewId = viewId;
-                ViewController = viewController;
-                Group = group;
-            }
-
-            public int ViewId { get; }
-
-            public IViewController ViewController { get; }
-
-            public GUIGroup Group { get; }
         }
     }
 
