@@ -39,27 +39,27 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
         {
-            return Handle("class:" + (string.IsNullOrEmpty(namespaze) ? className : namespaze + "." + className), 0);
+            return Handle("class:" + (string.IsNullOrEmpty(namespaze) ? className : namespaze + "." + className));
         }
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
         {
-            return Handle("class:" + enclosingType + "/" + nestedTypeName, 0);
+            return Handle("class:" + enclosingType + "/" + nestedTypeName);
         }
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
         {
-            return Handle("field:" + clazz + "." + fieldName, 1);
+            return Handle("field:" + clazz + "." + fieldName, true);
         }
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
         {
-            return Handle("method:" + clazz + "#" + token, 0);
+            return Handle("method:" + clazz + "#" + token);
         }
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
         {
-            return Handle("method:" + clazz + "." + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes) + ")" + returnTypeName, 0);
+            return Handle("method:" + clazz + "." + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
         }
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
@@ -116,6 +116,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
         {
+            // A generic method's instances share the body of its definition unless they have their own.
             Func<IntPtr, IntPtr, IntPtr> body;
             lock (Gate)
             {
@@ -161,11 +162,6 @@ namespace Il2CppInterop.Runtime
             return obj + HeaderSize;
         }
 
-        public static IntPtr il2cpp_object_get_class(IntPtr obj)
-        {
-            return *(IntPtr*)obj;
-        }
-
         // There are no vtables: a virtual call runs the body installed for the method itself.
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
         {
@@ -209,7 +205,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass)
         {
-            IntPtr type = Handle("type:" + klass, 0);
+            IntPtr type = Handle("type:" + klass);
             lock (Gate) TypeClasses[type] = klass;
             return type;
         }
@@ -232,7 +228,7 @@ namespace Il2CppInterop.Runtime
             {
                 key += ClassOfTypeObject(((IntPtr*)ArrayData(typeArrayObject))[i]) + ",";
             }
-            IntPtr closed = Handle(key + ">", 0);
+            IntPtr closed = Handle(key + ">");
             lock (Gate) GenericDefinitions[closed] = method;
             return closed;
         }
@@ -271,7 +267,7 @@ namespace Il2CppInterop.Runtime
 
         internal static IntPtr NewArray(IntPtr elementClass, int length, int elementSize)
         {
-            IntPtr result = Allocate(Handle("array:" + elementClass, 0), ArrayDataOffset + length * elementSize);
+            IntPtr result = Allocate(Handle("array:" + elementClass), ArrayDataOffset + length * elementSize);
             *(long*)(result + ArrayDataOffset - 8) = length;
             return result;
         }
@@ -288,15 +284,19 @@ namespace Il2CppInterop.Runtime
 
         internal static IntPtr NewException(string message)
         {
-            IntPtr klass = GetIl2CppClass("mscorlib.dll", "System", "Exception");
-            IntPtr exception = il2cpp_object_new(klass);
-            *(IntPtr*)(exception + (int)il2cpp_field_get_offset(GetIl2CppField(klass, "_message"))) = ManagedStringToIl2Cpp(message);
+            IntPtr exception = il2cpp_object_new(GetIl2CppClass("mscorlib.dll", "System", "Exception"));
+            *ExceptionMessageSlot(exception) = ManagedStringToIl2Cpp(message);
             return exception;
         }
 
         internal static string ExceptionMessage(IntPtr exception)
         {
-            return Il2CppStringToManaged(*(IntPtr*)(exception + (int)il2cpp_field_get_offset(GetIl2CppField(il2cpp_object_get_class(exception), "_message"))));
+            return Il2CppStringToManaged(*ExceptionMessageSlot(exception));
+        }
+
+        private static IntPtr* ExceptionMessageSlot(IntPtr exception)
+        {
+            return (IntPtr*)(exception + (int)il2cpp_field_get_offset(GetIl2CppField(GetIl2CppClass("mscorlib.dll", "System", "Exception"), "_message")));
         }
 
         private static int ValueSizeOf(IntPtr klass)
@@ -327,19 +327,19 @@ namespace Il2CppInterop.Runtime
 
         // A handle is a small block of its own, so no two handles are equal; a field's block is the
         // storage of its static value, and each field gets the next free slot of the objects.
-        private static IntPtr Handle(string key, int kind)
+        private static IntPtr Handle(string key, bool isField = false)
         {
             lock (Gate)
             {
                 if (!Handles.TryGetValue(key, out IntPtr handle))
                 {
-                    if (kind == 1 && FieldOffsets.Count == MaxFields)
+                    if (isField && FieldOffsets.Count == MaxFields)
                     {
                         throw new InvalidOperationException("The IL2CPP stand-in has no field slot left.");
                     }
                     handle = (IntPtr)NativeMemory.AllocZeroed(SlotSize);
                     Handles[key] = handle;
-                    if (kind == 1)
+                    if (isField)
                     {
                         FieldOffsets[handle] = (uint)(HeaderSize + SlotSize * FieldOffsets.Count);
                     }
@@ -388,7 +388,6 @@ namespace Il2CppInterop.Runtime
                 throw new Il2CppException(returnedException);
             }
         }
-
     }
 
     /// <summary>Stand-in: named by a using alias in the first commit, never used.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's object types (proxy-shaped; no engine behind them).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -66,7 +67,7 @@ namespace UnityEngine
 
         public T[] GetComponents<T>()
         {
-            return m_Components.FindAll(component => component is T).ConvertAll(component => (T)(object)component).ToArray();
+            return m_Components.OfType<T>().ToArray();
         }
     }
 
