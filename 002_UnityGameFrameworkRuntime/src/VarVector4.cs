@@ -21,7 +21,7 @@ namespace UnityGameFramework.Runtime
         public static implicit operator UnityEngine.Vector4(VarVector4 value)
         {
             // A null holder throws NullReferenceException. The returned struct is a copy; until
-            // set, it is the all-zero vector that default produced in the constructor.
+            // set, it is the all-zero vector that the constructor set.
             return value.Value;
         }
     }
