@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using Framework.Attribute;
 using Framework.Utils;
@@ -52,19 +51,9 @@ namespace Tests
         {
             var result = new List<MethodInfo>();
             AttributeUtils.WithAssemblyFindAttributeMethod<InterceptorAttribute>(typeof(InterceptorTests).Assembly, result, a => a.name == "stop");
-            TextWriter error = Console.Error;
-            var log = new StringWriter();
-            Console.SetError(log);
-            try
-            {
-                AttributeUtils.WithAssemblyFindAttributeMethod<InterceptorAttribute>(new UnreadableAssembly(), result);
-            }
-            finally
-            {
-                Console.SetError(error);
-            }
+            string log = RuntimeTests.Console(() => AttributeUtils.WithAssemblyFindAttributeMethod<InterceptorAttribute>(new UnreadableAssembly(), result));
             Assert.Equal(new[] { typeof(InterceptorTests).GetMethod(nameof(Stop), BindingFlags.Static | BindingFlags.NonPublic) }, result);
-            Assert.StartsWith("Error: UpdateLauncher find attribute assembly: Unreadable fail", log.ToString());
+            Assert.StartsWith("Error: UpdateLauncher find attribute assembly: Unreadable fail", log);
         }
 
         private sealed class UnreadableAssembly : Assembly

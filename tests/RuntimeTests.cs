@@ -10,7 +10,8 @@ namespace Tests
 {
     public class RuntimeTests
     {
-        private static string Console(Action action)
+        /// <summary>What the action writes to the console, out and error together.</summary>
+        internal static string Console(Action action)
         {
             TextWriter output = System.Console.Out, error = System.Console.Error;
             var captured = new StringWriter();
