@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using Garverel;
 using UnityEngine;
@@ -43,7 +42,6 @@ namespace Example
             SetSerializedField(scene.GUI, "m_GUIGroups", groups);
 
             scene.Localization = scene.Game.AddComponent<LocalizationData>();
-            scene.Localization.Xmls = new Dictionary<string, string>();
             scene.VusTest = scene.Game.AddComponent<VusTest>();
             scene.VusTest.count = 3;
 

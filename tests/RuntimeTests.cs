@@ -54,7 +54,7 @@ namespace Tests
         [Fact]
         public void LocalizationDataKeepsOneStringAKey()
         {
-            var localization = new LocalizationData { Xmls = new Dictionary<string, string>() };
+            var localization = new LocalizationData();
             localization.AddString("title", "Hello");
             Assert.Equal("Hello", localization.GetString("title"));
             Assert.Throws<ArgumentException>(() => localization.AddString("title", "Again"));

@@ -5,7 +5,7 @@ namespace UnityGameFramework.Runtime
 {
     public class LocalizationData : MonoBehaviour
     {
-        public Dictionary<string, string> Xmls;
+        public Dictionary<string, string> Xmls = new Dictionary<string, string>();
 
         public void Clear()
         {
