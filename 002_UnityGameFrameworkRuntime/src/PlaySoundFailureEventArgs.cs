@@ -1,27 +1,136 @@
-using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using System;
 
 namespace UnityGameFramework.Runtime
 {
-    public sealed partial class PlaySoundFailureEventArgs
+    public sealed partial class PlaySoundFailureEventArgs : GameFramework.Event.GameEventArgs
     {
         /// <summary>
-        /// 编号。
+        /// Every handle is filled once by the static constructor and, being readonly, never changes
+        /// afterwards.
         /// </summary>
-        public unsafe static int EventId
+        private static readonly IntPtr NativeFieldInfoPtr_EventId;
+        private static readonly IntPtr NativeFieldInfoPtr__SerialId_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__SoundAssetName_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__SoundGroupName_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PlaySoundParams_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BindingEntity_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ErrorCode_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ErrorMessage_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__UserData_k__BackingField;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SerialId_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_SerialId_Private_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SoundAssetName_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_SoundAssetName_Private_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SoundGroupName_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_SoundGroupName_Private_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlaySoundParams_Public_get_PlaySoundParams_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_PlaySoundParams_Private_set_Void_PlaySoundParams_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BindingEntity_Public_get_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_BindingEntity_Private_set_Void_Entity_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ErrorCode_Public_get_PlaySoundErrorCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ErrorCode_Private_set_Void_PlaySoundErrorCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ErrorMessage_Private_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_UserData_Public_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_UserData_Private_set_Void_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_PlaySoundFailureEventArgs_PlaySoundFailureEventArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Void_0;
+
+        /// <summary>
+        /// The order matters. The class pointer is resolved first because class initialisation and
+        /// every field and method lookup below take it as input.
+        /// </summary>
+        static PlaySoundFailureEventArgs()
         {
-            // This is read through the runtime on every access rather than cached, because a
-            // static field has no offset inside an instance and its storage belongs to the native
-            // class.
+            // The assembly, namespace and class names must match the loaded native metadata
+            // exactly. Every other handle in this class depends on this lookup.
+            Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass(@"UnityGameFramework.Runtime.dll", @"UnityGameFramework.Runtime", @"PlaySoundFailureEventArgs");
+            // This runs the native class's static initialisation before any field is touched, so
+            // the later static EventId read sees its initialised value.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr);
+            NativeFieldInfoPtr_EventId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "EventId");
+            // Auto-property backing fields are found by their native names in angle brackets.
+            // Renaming the managed properties does not change these strings, and the strings must
+            // keep matching the native fields.
+            NativeFieldInfoPtr__SerialId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<SerialId>k__BackingField");
+            NativeFieldInfoPtr__SoundAssetName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<SoundAssetName>k__BackingField");
+            NativeFieldInfoPtr__SoundGroupName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<SoundGroupName>k__BackingField");
+            NativeFieldInfoPtr__PlaySoundParams_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<PlaySoundParams>k__BackingField");
+            NativeFieldInfoPtr__BindingEntity_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<BindingEntity>k__BackingField");
+            NativeFieldInfoPtr__ErrorCode_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<ErrorCode>k__BackingField");
+            NativeFieldInfoPtr__ErrorMessage_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<ErrorMessage>k__BackingField");
+            NativeFieldInfoPtr__UserData_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, "<UserData>k__BackingField");
+            // Methods are resolved by token, not by name, so these tokens tie this class to one
+            // build of the native assembly.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665321);
+            NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665322);
+            NativeMethodInfoPtr_get_SerialId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665323);
+            NativeMethodInfoPtr_set_SerialId_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665324);
+            NativeMethodInfoPtr_get_SoundAssetName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665325);
+            NativeMethodInfoPtr_set_SoundAssetName_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665326);
+            NativeMethodInfoPtr_get_SoundGroupName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665327);
+            NativeMethodInfoPtr_set_SoundGroupName_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665328);
+            NativeMethodInfoPtr_get_PlaySoundParams_Public_get_PlaySoundParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665329);
+            NativeMethodInfoPtr_set_PlaySoundParams_Private_set_Void_PlaySoundParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665330);
+            NativeMethodInfoPtr_get_BindingEntity_Public_get_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665331);
+            NativeMethodInfoPtr_set_BindingEntity_Private_set_Void_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665332);
+            NativeMethodInfoPtr_get_ErrorCode_Public_get_PlaySoundErrorCode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665333);
+            NativeMethodInfoPtr_set_ErrorCode_Private_set_Void_PlaySoundErrorCode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665334);
+            NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665335);
+            NativeMethodInfoPtr_set_ErrorMessage_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665336);
+            NativeMethodInfoPtr_get_UserData_Public_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665337);
+            NativeMethodInfoPtr_set_UserData_Private_set_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665338);
+            NativeMethodInfoPtr_Create_Public_Static_PlaySoundFailureEventArgs_PlaySoundFailureEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665339);
+            NativeMethodInfoPtr_Clear_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr, 100665340);
+        }
+
+        /// <summary>
+        /// &lt;summary&gt;
+        /// 实例化播放声音失败事件。
+        /// Initializes a new instance of the &lt;see cref="PlaySoundFailureEventArgs"/&gt; class.
+        /// &lt;/summary&gt;
+        /// </summary>
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe PlaySoundFailureEventArgs() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaySoundFailureEventArgs>.NativeClassPtr))
+        {
+            // The base constructor only allocated the native object. This call runs the native
+            // parameterless constructor so its fields get their initial values.
+            IntPtr __exception = default;
+            var __params = (void**) null;
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, __params, ref __exception);
+            // A native exception is reported through __exception and turned into a managed throw
+            // here. Without this check, a failed call would return as if it had succeeded.
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        /// <summary>
+        /// &lt;summary&gt;
+        /// 获取事件编号。
+        /// Gets the event ID.
+        /// &lt;/summary&gt;
+        /// </summary>
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public override unsafe int Id
+        {
+            // Each read calls the native getter, so the value is never cached on the managed side.
             get
             {
-                int __result;
-                var __field = NativeFieldInfoPtr_EventId;
-                // The native call copies the field's value into the local, so __result must have
-                // the same type and size as the native field.
-                IL2CPP.il2cpp_field_static_get_value(__field, &__result);
-                return __result;
+                // This first call only checks that the wrapper has a native object. Its result is
+                // discarded, and the call is repeated to supply the invoke argument.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                // il2cpp_runtime_invoke returns value types boxed, so the int is read from the
+                // unboxed data of the returned object.
+                return *(int*) IL2CPP.il2cpp_object_unbox(__retval);
             }
         }
 
@@ -31,23 +140,18 @@ namespace UnityGameFramework.Runtime
         /// Gets play sound serial ID.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe int _SerialId_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe int SerialId
         {
             get
             {
-                var __this = this.Pointer;
-                // The field offset is looked up on each access and added to the native object
-                // address. The read goes straight to memory and runs none of the native property
-                // code.
-                var __result = (int*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SerialId_k__BackingField));
-                return *__result;
-            }
-            set
-            {
-                // Value-type fields are written with a plain store. They hold no reference for the
-                // collector to track, so no write barrier is needed.
-                var __this = this.Pointer;
-                *((int*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SerialId_k__BackingField))) = value;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerialId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(int*) IL2CPP.il2cpp_object_unbox(__retval);
             }
         }
 
@@ -57,25 +161,36 @@ namespace UnityGameFramework.Runtime
         /// Gets asset name of the load sound asset.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe string _SoundAssetName_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe string SoundAssetName
         {
             get
             {
-                var __this = this.Pointer;
-                var __result = (IntPtr*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundAssetName_k__BackingField));
-                // A zero native reference comes back as null rather than as an empty string.
-                return IL2CPP.Il2CppStringToManaged(*__result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SoundAssetName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                // Strings come back as a reference rather than boxed, so they are converted
+                // directly.
+                return IL2CPP.Il2CppStringToManaged(__retval);
             }
             set
             {
-                var __this = this.Pointer;
-                // The slot address is worked out first because the barrier call needs both the
-                // owning object and the exact slot being replaced.
-                var __fieldPtr = (void**) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundAssetName_k__BackingField));
-                // Reference fields must be written through the write barrier so the native
-                // collector learns of the new reference; a plain pointer store would leave it
-                // unaware of the object now held here.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) __fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                // Arguments are passed as an array of pointers. One stack slot holds the single
+                // argument and lives only for the duration of this call.
+                var __args = stackalloc IntPtr[1];
+                // The managed string is converted into a native string before the call, and the
+                // native setter receives that new string.
+                __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                var __params = (void**) __args;
+                // The native setter is private. Calling it through its method handle still reaches
+                // it, which lets this property write the value from outside.
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundAssetName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
 
@@ -85,19 +200,28 @@ namespace UnityGameFramework.Runtime
         /// Gets the name of sound group.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe string _SoundGroupName_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe string SoundGroupName
         {
             get
             {
-                var __this = this.Pointer;
-                var __result = (IntPtr*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundGroupName_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*__result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SoundGroupName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return IL2CPP.Il2CppStringToManaged(__retval);
             }
             set
             {
-                var __this = this.Pointer;
-                var __fieldPtr = (void**) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SoundGroupName_k__BackingField));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) __fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __args = stackalloc IntPtr[1];
+                __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                var __params = (void**) __args;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundGroupName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
 
@@ -107,24 +231,32 @@ namespace UnityGameFramework.Runtime
         /// Gets the play sound params.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe GameFramework.Sound.PlaySoundParams _PlaySoundParams_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe GameFramework.Sound.PlaySoundParams PlaySoundParams
         {
             get
             {
-                var __this = this.Pointer;
-                var __field = (IntPtr*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlaySoundParams_k__BackingField));
-                var __result = *__field;
-                // A zero pointer becomes null; otherwise the pool returns a wrapper for that
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlaySoundParams_Public_get_PlaySoundParams_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                // A zero result maps to null; otherwise the pool supplies the wrapper for the
                 // native object.
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameFramework.Sound.PlaySoundParams>(__result);
+                return __retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameFramework.Sound.PlaySoundParams>(__retval);
             }
             set
             {
-                var __this = this.Pointer;
-                var __fieldPtr = (void**) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlaySoundParams_k__BackingField));
-                // Il2CppObjectBaseToPtr accepts null, so assigning null stores a zero reference in
-                // the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __args = stackalloc IntPtr[1];
+                // Unlike the NotNull form, Il2CppObjectBaseToPtr accepts null, so assigning null
+                // passes a zero pointer to the native setter.
+                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var __params = (void**) __args;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlaySoundParams_Private_set_Void_PlaySoundParams_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
 
@@ -134,20 +266,28 @@ namespace UnityGameFramework.Runtime
         /// Gets the entity that is binding the playing sound.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe Entity _BindingEntity_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe Entity BindingEntity
         {
             get
             {
-                var __this = this.Pointer;
-                var __field = (IntPtr*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BindingEntity_k__BackingField));
-                var __result = *__field;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Entity>(__result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BindingEntity_Public_get_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return __retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<Entity>(__retval);
             }
             set
             {
-                var __this = this.Pointer;
-                var __fieldPtr = (void**) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BindingEntity_k__BackingField));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __args = stackalloc IntPtr[1];
+                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var __params = (void**) __args;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BindingEntity_Private_set_Void_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
 
@@ -157,20 +297,20 @@ namespace UnityGameFramework.Runtime
         /// Gets the error code.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe GameFramework.Sound.PlaySoundErrorCode _ErrorCode_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe GameFramework.Sound.PlaySoundErrorCode ErrorCode
         {
             get
             {
-                var __this = this.Pointer;
-                var __result = (GameFramework.Sound.PlaySoundErrorCode*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ErrorCode_k__BackingField));
-                // This is read as the enum type, so the managed enum's underlying size must match
-                // the native field's.
-                return *__result;
-            }
-            set
-            {
-                var __this = this.Pointer;
-                *((GameFramework.Sound.PlaySoundErrorCode*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ErrorCode_k__BackingField))) = value;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCode_Public_get_PlaySoundErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                // The enum comes back boxed like any value type and is read as PlaySoundErrorCode
+                // from the unboxed data.
+                return *(GameFramework.Sound.PlaySoundErrorCode*) IL2CPP.il2cpp_object_unbox(__retval);
             }
         }
 
@@ -180,19 +320,28 @@ namespace UnityGameFramework.Runtime
         /// Gets the error message.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe string _ErrorMessage_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe string ErrorMessage
         {
             get
             {
-                var __this = this.Pointer;
-                var __result = (IntPtr*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ErrorMessage_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*__result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorMessage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return IL2CPP.Il2CppStringToManaged(__retval);
             }
             set
             {
-                var __this = this.Pointer;
-                var __fieldPtr = (void**) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ErrorMessage_k__BackingField));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) __fieldPtr, IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __args = stackalloc IntPtr[1];
+                __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                var __params = (void**) __args;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
 
@@ -202,21 +351,80 @@ namespace UnityGameFramework.Runtime
         /// Gets the user custom data.
         /// &lt;/summary&gt;
         /// </summary>
-        public unsafe Il2CppSystem.Object _UserData_k__BackingField
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public unsafe Il2CppSystem.Object UserData
         {
             get
             {
-                var __this = this.Pointer;
-                var __field = (IntPtr*) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UserData_k__BackingField));
-                var __result = *__field;
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __params = (void**) null;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return __retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__retval);
             }
             set
             {
-                var __this = this.Pointer;
-                var __fieldPtr = (void**) ((byte*) __this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UserData_k__BackingField));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr __exception = default;
+                var __args = stackalloc IntPtr[1];
+                __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var __params = (void**) __args;
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_UserData_Private_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
+        }
+
+        /// <summary>
+        /// &lt;summary&gt;
+        /// 创建播放声音失败事件。
+        /// &lt;/summary&gt;
+        /// &lt;param name="e"&gt;内部事件。&lt;/param&gt;
+        /// </summary>
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        [return: global ::System.Diagnostics.CodeAnalysis.MaybeNullAttribute()]
+        public static unsafe PlaySoundFailureEventArgs Create(GameFramework.Sound.PlaySoundFailureEventArgs e)
+        {
+            IntPtr __exception = default;
+            var __args = stackalloc IntPtr[1];
+            // The inner framework event is passed as its native pointer. Null becomes a zero
+            // pointer and is not rejected here.
+            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
+            var __params = (void**) __args;
+            // A static method takes a zero instance pointer.
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PlaySoundFailureEventArgs_PlaySoundFailureEventArgs_0, (IntPtr) 0, __params, ref __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            // This returns null when the native method returns no object, which matches the
+            // MaybeNull return attribute.
+            return __retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlaySoundFailureEventArgs>(__retval);
+        }
+
+        /// <summary>
+        /// &lt;summary&gt;
+        /// 清理播放声音失败事件。
+        /// &lt;/summary&gt;
+        /// </summary>
+        [global ::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global ::System.CodeDom.Compiler.GeneratedCodeAttribute("Il2CppInterop", null)]
+        public override unsafe void Clear()
+        {
+            // This runs the native Clear override. The wrapper holds no state of its own to reset.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr __exception = default;
+            var __params = (void**) null;
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+
+        /// <summary>
+        /// 构造函数，此构造函数还不会创建一个实例，<br />
+        /// 还需要在返回的对象上调用无参的构造函数，才会创建一个实例。
+        /// </summary>
+        /// <param name="pointer">目标对象的 IL2CPP 托管对象地址。</param>
+        public PlaySoundFailureEventArgs(System.IntPtr pointer) : base(pointer)
+        {
         }
     }
 }
